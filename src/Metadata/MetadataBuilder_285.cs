@@ -1,0 +1,20 @@
+using Windows.UI.Xaml.Automation.Peers;
+
+namespace Reseplaneraren_Uno.Wasm
+{
+	internal static class MetadataBuilder_285
+	{
+		internal static Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var __type = parent ?? new Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.Automation.Peers.GridViewHeaderItemAutomationPeer));
+
+			MetadataBuilder_286.Build(__type);
+			return __type;
+		}
+	}
+}

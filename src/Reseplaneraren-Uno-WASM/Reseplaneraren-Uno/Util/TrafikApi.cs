@@ -1,0 +1,132 @@
+using Newtonsoft.Json;
+using Reseplaneraren_Uno.Models;
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Threading.Tasks;
+using Uno.UI.Wasm;
+
+namespace Reseplaneraren_Uno.Util
+{
+    class TrafikApi
+    {
+        
+
+        public static async Task<Root> FetchTripsList(StopLocation dest, StopLocation orig = null, string date = "", string time = "", string lat = "", string lon = "", bool locationOn = false, string context="")
+        {
+            var httpHandler = new WasmHttpHandler();
+            HttpClient httpClient = new HttpClient(httpHandler);
+            string origin = "";
+            if (orig != null) { origin = orig.id; };
+            string destination = dest.id;
+
+            Uri requestUri;
+            if (locationOn)
+            {
+                requestUri = new Uri("https://api.resrobot.se/v2/trip?key=YOUR_RESROBOT_API_KEY&destId=" + destination + "&originCoordLat=" + lat + "&originCoordLong=" + lon + "&time=" + time + "&context=" + context + "&format=json");
+            }
+            else
+            {
+                requestUri = new Uri("https://api.resrobot.se/v2/trip?key=YOUR_RESROBOT_API_KEY&originId=" + origin + "&destId=" + destination + "&date=" + date + "&time=" + time + "&context="+ context + "&format=json");
+            }
+
+
+            string ResponseText = "";
+            Root root = new Root();
+            try
+            {
+                var response = await httpClient.GetAsync(requestUri);
+                response.EnsureSuccessStatusCode();
+
+                var responseString = await response.Content.ReadAsStringAsync();
+                ResponseText = responseString;
+
+                Root dint = JsonConvert.DeserializeObject<Root>(ResponseText);
+
+                root = dint;
+
+
+            }
+            catch (Exception ex)
+            {
+                ResponseText = "Error: " + ex.HResult.ToString("X") +
+                            " Message: " + ex.Message;
+            }
+
+            return root;
+        }
+
+       
+
+        public static async Task<List<StopLocation>> FetchSuggestions(string pattern)
+        {
+            var httpHandler = new WasmHttpHandler();
+
+            HttpClient httpClient = new HttpClient(httpHandler);
+
+            Uri requestUri = new Uri("https://api.resrobot.se/v2/location.name?key=YOUR_RESROBOT_API_KEY&input=" + pattern + "&format=json");
+
+
+            string ResponseText = "";
+            List<StopLocation> suggestions = new List<StopLocation>();
+            try
+            {
+                var response = await httpClient.GetAsync(requestUri);
+                response.EnsureSuccessStatusCode();
+
+                var responseString = await response.Content.ReadAsStringAsync();
+                ResponseText = responseString;
+
+                Root2 dint = JsonConvert.DeserializeObject<Root2>(ResponseText);
+
+                suggestions = dint.StopLocation;
+
+            }
+            catch (Exception ex)
+            {
+                ResponseText = "Error: " + ex.HResult.ToString("X") +
+                            " Message: " + ex.Message;
+            }
+            return suggestions;
+
+        }
+
+
+
+        public static async Task<List<StopLocation>> FetchClosestToCoordinates(StopLocation mapSL)
+        {
+            var httpHandler = new WasmHttpHandler();
+            HttpClient httpClient = new HttpClient(httpHandler);
+
+            string latString = mapSL.lat.ToString().Replace(",", ".");
+            string lonString = mapSL.lon.ToString().Replace(",", ".");
+            Uri requestUri = new Uri("https://api.resrobot.se/v2/location.nearbystops?key=YOUR_RESROBOT_API_KEY&originCoordLat=" + latString + "&originCoordLong=" + lonString + "&format=json");
+
+
+            string ResponseText = "";
+            List<StopLocation> suggestions = new List<StopLocation>();
+            try
+            {
+                var response = await httpClient.GetAsync(requestUri);
+                response.EnsureSuccessStatusCode();
+
+                var responseString = await response.Content.ReadAsStringAsync();
+                ResponseText = responseString;
+
+                Root2 dint = JsonConvert.DeserializeObject<Root2>(ResponseText);
+
+                suggestions = dint.StopLocation;
+
+            }
+            catch (Exception ex)
+            {
+                ResponseText = "Error: " + ex.HResult.ToString("X") +
+                            " Message: " + ex.Message;
+            }
+
+            return suggestions;
+
+
+        }
+    }
+}

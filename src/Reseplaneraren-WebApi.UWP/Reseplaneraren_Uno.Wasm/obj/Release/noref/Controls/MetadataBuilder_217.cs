@@ -1,0 +1,27 @@
+namespace Reseplaneraren_Uno.Wasm
+{
+	internal static class MetadataBuilder_217
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(5, typeof (global::Microsoft.UI.Xaml.Controls.TabViewItemTemplateSettings)); // Custom type builder
+			if (parent == null)
+			{
+				bindableType.AddActivator(CreateInstance);
+			}
+			bindableType.AddProperty("Dispatcher", typeof (global::Windows.UI.Core.CoreDispatcher), GetDispatcher);
+			bindableType.AddProperty("IsStoreInitialized", typeof (bool), GetIsStoreInitialized);
+			bindableType.AddProperty(global::Microsoft.UI.Xaml.Controls.TabViewItemTemplateSettings.IconElementProperty);
+			bindableType.AddProperty(global::Microsoft.UI.Xaml.Controls.TabViewItemTemplateSettings.DataContextProperty);
+			bindableType.AddProperty(global::Microsoft.UI.Xaml.Controls.TabViewItemTemplateSettings.TemplatedParentProperty);
+			return bindableType;
+		}
+		private static object CreateInstance() => new global::Microsoft.UI.Xaml.Controls.TabViewItemTemplateSettings();
+		private static object GetDispatcher(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) => ((global::Microsoft.UI.Xaml.Controls.TabViewItemTemplateSettings)instance).Dispatcher;
+		private static object GetIsStoreInitialized(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) => ((global::Microsoft.UI.Xaml.Controls.TabViewItemTemplateSettings)instance).IsStoreInitialized;
+	}
+}

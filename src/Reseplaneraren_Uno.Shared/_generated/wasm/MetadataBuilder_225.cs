@@ -1,0 +1,25 @@
+namespace Reseplaneraren_Uno.Wasm
+{
+	internal static class MetadataBuilder_225
+	{
+		internal static Uno.UI.DataBinding.IBindableType Build() => Build(null);
+
+		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var builder = parent ?? new Uno.UI.DataBinding.BindableType(148, typeof(Microsoft.UI.Xaml.Controls.Primitives.ColorPickerSlider));
+
+			MetadataBuilder_083.Build(builder);
+
+			if (parent is null)
+			{
+				builder.AddActivator(CreateInstance);
+			}
+
+			builder.AddProperty(Microsoft.UI.Xaml.Controls.Primitives.ColorPickerSlider.ColorChannelProperty);
+
+			return builder;
+		}
+
+		private static object CreateInstance() => new Microsoft.UI.Xaml.Controls.Primitives.ColorPickerSlider();
+	}
+}

@@ -1,0 +1,44 @@
+using Uno;
+using Uno.UI;
+using Uno.UI.DataBinding;
+using Uno.UI.Controls;
+using Uno.UI.Xaml;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using _ = Uno.UI.DataBinding.BindingPropertyHelper;
+using Microsoft.Toolkit.Uwp.UI.Controls.Primitives;
+using Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons;
+using Microsoft.Toolkit.Uwp.UI.Controls;
+using Windows.System;
+namespace Reseplaneraren_Uno.Wasm
+{
+	internal static class MetadataBuilder_019
+	{
+		internal static IBindableType Build() => Build(null);
+		internal static IBindableType Build(BindableType parent)
+		{
+			var metadata = parent ?? new Uno.UI.DataBinding.BindableType(150, typeof(TabbedCommandBarItem));
+
+			MetadataBuilder_020.Build(metadata);
+			if (parent is null)
+			{
+				metadata.AddActivator(CreateInstance);
+			}
+
+			// Property accessors for TabbedCommandBarItem.Header
+			metadata.AddProperty(TabbedCommandBarItem.HeaderProperty);
+
+			// Property accessors for TabbedCommandBarItem.IsContextual
+			metadata.AddProperty(TabbedCommandBarItem.IsContextualProperty);
+
+			// Property accessors for TabbedCommandBarItem.OverflowButtonAlignment
+			metadata.AddProperty(TabbedCommandBarItem.OverflowButtonAlignmentProperty);
+
+			// Property accessors for TabbedCommandBarItem.CommandAlignment
+			metadata.AddProperty(TabbedCommandBarItem.CommandAlignmentProperty);
+			return metadata;
+		}
+
+		private static object CreateInstance() => new TabbedCommandBarItem();
+	}
+}

@@ -1,0 +1,35 @@
+using Uno.UI.DataBinding;
+using System.Runtime.CompilerServices;
+using Windows.UI;
+using Windows.UI.Xaml.Media;
+
+namespace Reseplaneraren_Uno.Wasm
+{
+	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+	internal static partial class MetadataBuilder_379 
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var type = parent ?? new global::Uno.UI.DataBinding.BindableType(12, typeof(global::Windows.UI.Xaml.Controls.FontIconSource));
+			MetadataBuilder_352.Build(type);
+
+			// bool C#
+			if(parent == null)
+			{
+				type.AddActivator(CreateInstance);
+			}
+			type.AddProperty(Windows.UI.Xaml.Controls.FontIconSource.FontFamilyProperty);
+			type.AddProperty(Windows.UI.Xaml.Controls.FontIconSource.FontSizeProperty);
+			type.AddProperty(Windows.UI.Xaml.Controls.FontIconSource.FontStyleProperty);
+			type.AddProperty(Windows.UI.Xaml.Controls.FontIconSource.FontWeightProperty);
+			type.AddProperty(Windows.UI.Xaml.Controls.FontIconSource.GlyphProperty);
+			type.AddProperty(Windows.UI.Xaml.Controls.FontIconSource.IsTextScaleFactorEnabledProperty);
+			type.AddProperty(Windows.UI.Xaml.Controls.FontIconSource.MirroredWhenRightToLeftProperty);
+			return type;
+		}
+
+		private static object CreateInstance() => new global::Windows.UI.Xaml.Controls.FontIconSource();
+	}
+}

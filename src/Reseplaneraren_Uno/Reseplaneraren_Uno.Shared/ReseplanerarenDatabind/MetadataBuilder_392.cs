@@ -1,0 +1,49 @@
+using Windows.UI.Xaml;
+using Uno.UI.DataBinding;
+
+namespace Reseplaneraren_Uno.Wasm
+{
+	internal static class MetadataBuilder_392
+	{
+		internal static Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		/// <summary>
+		/// Requests the construction of a <see cref="IBindableType"/> component that will provide
+		/// reflection information about the component <see cref="global::Windows.UI.Xaml.Controls.InkToolbar"/>.
+		/// </summary>
+		/// <param name="parent">An existing <see cref="IBindableType"/>.</param>
+		/// <returns>The <see cref="IBindableType"/> component of parent is non null, otherwise a new <see cref="IBindableType"/>instance</returns>
+		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var type = parent ?? new Uno.UI.DataBinding.BindableType(typeId: 139, instanceType: typeof(global::Windows.UI.Xaml.Controls.InkToolbar));
+			
+			MetadataBuilder_001.Build(type);
+
+			if (parent == null)
+			{
+				type.AddActivator(CreateInstance);
+			}
+
+			type.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbar.ActiveToolProperty);
+			type.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbar.ChildrenProperty);
+			type.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbar.InitialControlsProperty);
+			type.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbar.InkDrawingAttributesProperty);
+			type.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbar.IsRulerButtonCheckedProperty);
+			type.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbar.TargetInkCanvasProperty);
+			type.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbar.ButtonFlyoutPlacementProperty);
+			type.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbar.IsStencilButtonCheckedProperty);
+			type.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbar.OrientationProperty);
+			type.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbar.TargetInkPresenterProperty);
+
+			return type;
+		}
+
+		private static object CreateInstance()
+		{
+			return new global::Windows.UI.Xaml.Controls.InkToolbar();
+		}
+	}
+}

@@ -1,0 +1,31 @@
+using Uno.UI.DataBinding;
+
+namespace Reseplaneraren_Uno.Wasm
+{
+	internal static class MetadataBuilder_357
+	{
+		internal static Uno.UI.DataBinding.IBindableType Build() => Build(null);
+
+		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var __type = parent ?? new Uno.UI.DataBinding.BindableType(107, typeof(global::Windows.UI.Xaml.Controls.Canvas));
+			
+			MetadataBuilder_058.Build(__type);
+			
+			if (parent == null)
+			{
+				__type.AddActivator((ActivatorDelegate)CreateInstance);
+			}
+					
+			__type.AddProperty(global::Windows.UI.Xaml.Controls.Canvas.LeftProperty);
+			__type.AddProperty(global::Windows.UI.Xaml.Controls.Canvas.TopProperty);
+			__type.AddProperty(global::Windows.UI.Xaml.Controls.Canvas.ZIndexProperty);
+			return __type;
+		}
+
+		private static object CreateInstance()
+		{
+			return new Windows.UI.Xaml.Controls.Canvas();
+		}
+	}
+}

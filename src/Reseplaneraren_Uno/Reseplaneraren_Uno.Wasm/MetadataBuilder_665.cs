@@ -1,0 +1,24 @@
+#pragma warning disable 114 // hides inherited member
+namespace Reseplaneraren_Uno.Wasm
+{
+	internal static class MetadataBuilder_665
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+			=> Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(/*id:6*/6, /*type:Windows.UI.Xaml.Media.Animation.DiscreteColorKeyFrame*/typeof(global::Windows.UI.Xaml.Media.Animation.DiscreteColorKeyFrame));
+
+			global::Reseplaneraren_Uno.Wasm.MetadataBuilder_666.Build(bindableType);
+			if(parent == null)
+			{
+				bindableType.AddActivator(CreateInstance);
+			}
+			return bindableType;
+
+			object CreateInstance() => new global::Windows.UI.Xaml.Media.Animation.DiscreteColorKeyFrame();
+		}
+	}
+}
+#pragma warning restore 114

@@ -1,0 +1,62 @@
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Media.Animation;
+using Uno.Xaml;
+using Uno.UI.Xaml.Core;
+using Uno.UI.Xaml;
+using Uno.UI.Xaml;
+
+#pragma warning disable 105
+#pragma warning disable 108
+#pragma warning disable 109
+namespace Reseplaneraren_Uno.Wasm
+{
+	internal static class MetadataBuilder_193
+	{
+		internal static Uno.UI.DataBinding.IBindableType Build()
+			=> Build(null);
+
+		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableMetadata = parent ?? new Uno.UI.DataBinding.BindableType(11, typeof (global::Microsoft.UI.Xaml.Controls.NavigationViewTemplateSettings));
+
+			if(parent == null)
+			{
+				bindableMetadata.AddActivator(CreateInstance);
+			}
+			bindableMetadata.AddProperty(
+				"Dispatcher",
+				typeof(global::Windows.UI.Core.CoreDispatcher),
+				new Uno.UI.DataBinding.PropertyGetterHandler(GetDispatcher),
+				null
+			);
+			bindableMetadata.AddProperty(
+				"IsStoreInitialized",
+				typeof(bool),
+				new Uno.UI.DataBinding.PropertyGetterHandler(GetIsStoreInitialized),
+				null
+			);
+			bindableMetadata.AddProperty(global::Microsoft.UI.Xaml.Controls.NavigationViewTemplateSettings.BackButtonVisibilityProperty);
+			bindableMetadata.AddProperty(global::Microsoft.UI.Xaml.Controls.NavigationViewTemplateSettings.LeftPaneVisibilityProperty);
+			bindableMetadata.AddProperty(global::Microsoft.UI.Xaml.Controls.NavigationViewTemplateSettings.OverflowButtonVisibilityProperty);
+			bindableMetadata.AddProperty(global::Microsoft.UI.Xaml.Controls.NavigationViewTemplateSettings.PaneToggleButtonVisibilityProperty);
+			bindableMetadata.AddProperty(global::Microsoft.UI.Xaml.Controls.NavigationViewTemplateSettings.SingleSelectionFollowsFocusProperty);
+			bindableMetadata.AddProperty(global::Microsoft.UI.Xaml.Controls.NavigationViewTemplateSettings.TopPaddingProperty);
+			bindableMetadata.AddProperty(global::Microsoft.UI.Xaml.Controls.NavigationViewTemplateSettings.TopPaneVisibilityProperty);
+			bindableMetadata.AddProperty(global::Microsoft.UI.Xaml.Controls.NavigationViewTemplateSettings.DataContextProperty);
+			bindableMetadata.AddProperty(global::Microsoft.UI.Xaml.Controls.NavigationViewTemplateSettings.TemplatedParentProperty);
+			return bindableMetadata;
+		}
+
+		private static object CreateInstance() => new global::Microsoft.UI.Xaml.Controls.NavigationViewTemplateSettings();
+
+		private static object GetDispatcher(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+			=> ((global::Microsoft.UI.Xaml.Controls.NavigationViewTemplateSettings)instance).Dispatcher;
+
+		private static object GetIsStoreInitialized(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+			=> ((global::Microsoft.UI.Xaml.Controls.NavigationViewTemplateSettings)instance).IsStoreInitialized;
+	}
+}
