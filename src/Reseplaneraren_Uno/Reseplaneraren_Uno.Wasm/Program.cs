@@ -18,6 +18,14 @@ internal class __UnoUIRuntimeWasmKeepAlive : CompileAnchor
 
 namespace Reseplaneraren_Uno
 {
+	public class Program
+	{
+		static void Main(string[] args)
+		{
+			Windows.UI.Xaml.Application.Start(_ => new App());
+		}
+	}
+
 	/// <summary>
 	/// Provides application-specific behavior to supplement the default Application class.
 	/// </summary>
@@ -118,7 +126,6 @@ namespace Reseplaneraren_Uno
 			});
 			global::Reseplaneraren_Uno.Wasm.GlobalStaticResources.Initialize();
 			global::Reseplaneraren_Uno.Wasm.GlobalStaticResources.RegisterResourceDictionariesBySourceLocal();
-			global::Uno.UI.DataBinding.BindableMetadata.Provider = new global::Reseplaneraren_Uno.Wasm.BindableMetadataProvider();
 
 			// This type is relevant for HtmlElementAttribute to be working using [HtmlElement("div")] notation
 			typeof(Uno.UI.Runtime.WebAssembly.HtmlElementAttribute).GetHashCode();

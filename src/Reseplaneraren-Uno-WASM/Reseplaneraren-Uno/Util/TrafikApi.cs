@@ -10,7 +10,8 @@ namespace Reseplaneraren_Uno.Util
 {
     class TrafikApi
     {
-        
+        // ResRobot:s adress; RESROBOT_BASE_URL pekar om den (till exempel till stand-in i stubs/)
+        private static readonly string BaseUrl = Environment.GetEnvironmentVariable("RESROBOT_BASE_URL") ?? "https://api.resrobot.se/v2/";
 
         public static async Task<Root> FetchTripsList(StopLocation dest, StopLocation orig = null, string date = "", string time = "", string lat = "", string lon = "", bool locationOn = false, string context="")
         {
@@ -23,11 +24,11 @@ namespace Reseplaneraren_Uno.Util
             Uri requestUri;
             if (locationOn)
             {
-                requestUri = new Uri("https://api.resrobot.se/v2/trip?key=YOUR_RESROBOT_API_KEY&destId=" + destination + "&originCoordLat=" + lat + "&originCoordLong=" + lon + "&time=" + time + "&context=" + context + "&format=json");
+                requestUri = new Uri(BaseUrl + "trip?key=YOUR_RESROBOT_API_KEY&destId=" + destination + "&originCoordLat=" + lat + "&originCoordLong=" + lon + "&time=" + time + "&context=" + context + "&format=json");
             }
             else
             {
-                requestUri = new Uri("https://api.resrobot.se/v2/trip?key=YOUR_RESROBOT_API_KEY&originId=" + origin + "&destId=" + destination + "&date=" + date + "&time=" + time + "&context="+ context + "&format=json");
+                requestUri = new Uri(BaseUrl + "trip?key=YOUR_RESROBOT_API_KEY&originId=" + origin + "&destId=" + destination + "&date=" + date + "&time=" + time + "&context="+ context + "&format=json");
             }
 
 
@@ -64,7 +65,7 @@ namespace Reseplaneraren_Uno.Util
 
             HttpClient httpClient = new HttpClient(httpHandler);
 
-            Uri requestUri = new Uri("https://api.resrobot.se/v2/location.name?key=YOUR_RESROBOT_API_KEY&input=" + pattern + "&format=json");
+            Uri requestUri = new Uri(BaseUrl + "location.name?key=YOUR_RESROBOT_API_KEY&input=" + pattern + "&format=json");
 
 
             string ResponseText = "";
@@ -100,7 +101,7 @@ namespace Reseplaneraren_Uno.Util
 
             string latString = mapSL.lat.ToString().Replace(",", ".");
             string lonString = mapSL.lon.ToString().Replace(",", ".");
-            Uri requestUri = new Uri("https://api.resrobot.se/v2/location.nearbystops?key=YOUR_RESROBOT_API_KEY&originCoordLat=" + latString + "&originCoordLong=" + lonString + "&format=json");
+            Uri requestUri = new Uri(BaseUrl + "location.nearbystops?key=YOUR_RESROBOT_API_KEY&originCoordLat=" + latString + "&originCoordLong=" + lonString + "&format=json");
 
 
             string ResponseText = "";

@@ -13,7 +13,6 @@ using Windows.UI.Xaml.Navigation;
 using Newtonsoft.Json;
 using Reseplaneraren_Uno.Models;
 using Reseplaneraren_Uno.Pages;
-using Reseplaneraren_Uno.Utilities;
 using Reseplaneraren_Uno.ViewModels;
 using Microsoft.Toolkit.Uwp.UI.Controls;
 using Windows.UI.Input;
