@@ -162,7 +162,7 @@ namespace Windows.UI.Xaml
                 return string.Join(" | ", list.Containers.Select(c => Texts(c.container)));
             }
             IEnumerable<string> children = element is ButtonBase ? Enumerable.Empty<string>() : element.VisualChildren.ToList().Select(Texts);
-            return string.Join(" ", children.Prepend(element.ScreenText).Where(t => !string.IsNullOrEmpty(t)));
+            return string.Join(" ", children.Prepend(element.ScreenText?.Trim()).Where(t => !string.IsNullOrEmpty(t)));
         }
     }
 

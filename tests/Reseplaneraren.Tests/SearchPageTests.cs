@@ -1,0 +1,125 @@
+using System;
+using System.Linq;
+using Xunit;
+using static Reseplaneraren.Tests.AppRun;
+
+namespace Reseplaneraren.Tests
+{
+    public class SearchPageTests
+    {
+        internal static readonly string SommarroToUniversitetet =
+            Script("click Från", "type upper Sommarro", "submit upper", "type lower Universitetet", "submit lower");
+
+        internal static readonly string At0800 = Script("click dateTimeButton", "set picker 2026-12-11T08:00", "click Klar");
+
+        [Fact]
+        public void Suggestions_MoreThanTwoLettersGiveStopNames_FewerGiveIngaFörslag()
+        {
+            Run run = Start(Script("click Från", "type upper tor", "type upper to"));
+
+            Assert.Contains("  - Karlstad Stora torget", run.Screens[2]);
+            Assert.Contains("  - Karlstad Residenstorget", run.Screens[2]);
+            Assert.Contains("  - Inga förslag...", run.Last);
+            Assert.DoesNotContain("torget", run.Last);
+        }
+
+        [Fact]
+        public void ChosenSuggestion_IsTheOriginThatIsSearchedFrom()
+        {
+            Run run = Start(Script("click Från", "type upper torget", "choose upper 1", "submit upper", "type lower Universitetet", "submit lower"));
+
+            Assert.Contains("upper (Från): Karlstad Residenstorget", run.Last);
+            Assert.All(Run.Items(run.Last), trip => Assert.StartsWith(trip.Substring(0, 6) + "Karlstad Residenstorget", trip));
+        }
+
+        [Fact]
+        public void TripSearch_ListsTripsEachWithItsLegs()
+        {
+            Run run = Start(SommarroToUniversitetet);
+
+            var trips = Run.Items(run.Last);
+            Assert.Equal(5, trips.Count);
+            Assert.All(trips, trip => Assert.Matches(
+                "^\\d\\d:\\d\\d Karlstad Sommarro \\d\\d:\\d\\d Karlstad Stora torget Buss 2 \\| \\d\\d:\\d\\d Karlstad Stora torget \\d\\d:\\d\\d Karlstad Universitetet Buss 1$", trip));
+            Assert.Contains("[Hämta fler resor]", run.Last);
+            Assert.DoesNotContain("(laddar...)", run.Last);
+            Assert.Equal("", run.Errors);
+        }
+
+        [Fact]
+        public void NameThatMatchesNoStop_GivesNoTripsAndNoError()
+        {
+            Run run = Start(Script("click Från", "type upper Oslo", "submit upper", "type lower Universitetet", "submit lower"));
+
+            Assert.Empty(Run.Items(run.Last));
+            Assert.DoesNotContain("  - ", run.Screens[2]);
+            Assert.Equal("", run.Errors);
+        }
+
+        [Fact]
+        public void ServiceDown_GivesEmptyListsAndNoError()
+        {
+            Run run = Start(Script("click Från", "type upper Sommarro", "submit upper", "type lower Universitetet", "submit lower"),
+                resRobotUrl: ClosedPortUrl());
+
+            Assert.DoesNotContain("  - ", run.Screens[2]);
+            Assert.Empty(Run.Items(run.Last));
+            Assert.Equal("", run.Errors);
+        }
+
+        [Fact]
+        public void Klar_ShowsChosenTimeAndSearchesFromIt_NuAndAvbryt()
+        {
+            Run run = Start(SommarroToUniversitetet + At0800
+                + Script("click dateTimeButton", "click Nu", "click Avbryt"));
+
+            Assert.Contains("picker: ", run.Screens[6]);
+            Assert.DoesNotContain("picker: ", run.Screens[8]);
+            Assert.Contains("[2026-12-11 08:00]", run.Screens[8]);
+            Assert.StartsWith("08:00 Karlstad Sommarro", Run.Items(run.Screens[8])[0]);
+            Assert.Contains("picker: " + DateTime.Now.ToString("yyyy-MM-dd"), run.Screens[10]);
+            Assert.DoesNotContain("picker: ", run.Last);
+            Assert.Contains("[2026-12-11 08:00]", run.Last);
+        }
+
+        [Fact]
+        public void Refresh_SearchesAgainFromTheChosenTime()
+        {
+            Run run = Start(SommarroToUniversitetet + At0800 + Script("scroll ContentCommentScroll end", "click Refresh"));
+
+            Assert.Equal(10, Run.Items(run.Screens[9]).Count);
+            Assert.Equal(Run.Items(run.Screens[8]), Run.Items(run.Last));
+        }
+
+        [Fact]
+        public void MoreTrips_LoadMoreButtonAndScrollingGiveLaterAndEarlierTrips()
+        {
+            Run run = Start(SommarroToUniversitetet + At0800
+                + Script("click Hämta fler resor", "scroll ContentCommentScroll end", "scroll ContentCommentScroll top"));
+
+            var first = Run.Items(run.Screens[8]);
+            var button = Run.Items(run.Screens[9]);
+            var end = Run.Items(run.Screens[10]);
+            var top = Run.Items(run.Last);
+            Assert.Equal(first, button.Take(5));
+            Assert.Equal(10, button.Count);
+            Assert.True(string.CompareOrdinal(button[5], first[4]) > 0);
+            Assert.Contains("[Hämta fler resor]", run.Screens[9]);
+            Assert.Equal(button, end.Take(10));
+            Assert.Equal(15, end.Count);
+            Assert.DoesNotContain("[Hämta fler resor]", run.Screens[10]);
+            Assert.Equal(end, top.Skip(5));
+            Assert.True(string.CompareOrdinal(top[4], "08:00") < 0);
+        }
+
+        [Fact]
+        public void BackFromSearchPage_ResetsIt()
+        {
+            Run run = Start(SommarroToUniversitetet + At0800 + Script("click Back", "click Från"));
+
+            Assert.StartsWith("MainPage", run.Screens[9]);
+            Assert.Empty(Run.Items(run.Last));
+            Assert.Contains("[När]", run.Last);
+        }
+    }
+}
