@@ -45,13 +45,10 @@ namespace Uno.UI.Runtime.WebAssembly
 
     public class HtmlCustomEventArgs : EventArgs
     {
-        internal HtmlCustomEventArgs(string type, string detail)
+        internal HtmlCustomEventArgs(string detail)
         {
-            Type = type;
             Detail = detail;
         }
-
-        public string Type { get; }
 
         public string Detail { get; }
     }
@@ -137,7 +134,7 @@ namespace Uno.UI.Runtime.WebAssembly
         {
             foreach (var registration in Handlers.Where(h => h.element == Elements[id] && h.type == type).ToList())
             {
-                registration.handler(registration.element, new HtmlCustomEventArgs(type, detail));
+                registration.handler(registration.element, new HtmlCustomEventArgs(detail));
             }
         }
 

@@ -212,11 +212,7 @@ namespace Windows.UI.Xaml.Controls
             Content is FrameworkElement element ? new[] { element } : Enumerable.Empty<FrameworkElement>();
     }
 
-    public class UserControl : ContentControl
-    {
-    }
-
-    public class Page : UserControl
+    public class Page : ContentControl
     {
         public Frame Frame { get; internal set; }
 
@@ -349,7 +345,6 @@ namespace Windows.UI.Xaml.Controls
 
     public class ScrollViewerViewChangedEventArgs : EventArgs
     {
-        public bool IsIntermediate => false;
     }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
@@ -429,8 +424,6 @@ namespace Windows.UI.Xaml.Controls
     public class AutoSuggestBoxQuerySubmittedEventArgs : EventArgs
     {
         public string QueryText { get; internal set; }
-
-        public object ChosenSuggestion { get; internal set; }
     }
 
     public class AutoSuggestBoxSuggestionChosenEventArgs : EventArgs

@@ -72,8 +72,9 @@ namespace Windows.UI.Xaml
                 case "show":
                     break;
                 case "click":
-                    Visible(CurrentPage).OfType<ButtonBase>()
-                        .FirstOrDefault(b => b.Name == argument || b.Caption == argument || (b as AppBarButton)?.Icon == argument)?.OnClick();
+                    (Visible(CurrentPage).OfType<ButtonBase>()
+                        .FirstOrDefault(b => b.Name == argument || b.Caption == argument || (b as AppBarButton)?.Icon == argument)
+                        ?? throw new ArgumentException("Ingen synlig knapp heter " + argument)).OnClick();
                     break;
                 case "press":
                     CurrentPage.OnPointerPressed();
