@@ -109,7 +109,8 @@ namespace Reseplaneraren.Tests
             Assert.Equal(15, end.Count);
             Assert.DoesNotContain("[Hämta fler resor]", run.Screens[10]);
             Assert.Equal(end, top.Skip(5));
-            Assert.True(string.CompareOrdinal(top[4], "08:00") < 0);
+            Assert.True(string.CompareOrdinal(top[0], "08:00") < 0);
+            Assert.Equal(top.OrderBy(trip => trip, StringComparer.Ordinal), top);
         }
 
         [Fact]
