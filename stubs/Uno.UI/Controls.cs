@@ -62,7 +62,7 @@ namespace Windows.UI.Xaml
 
         public FrameworkElement Parent { get; internal set; }
 
-        public ResourceDictionary Resources { get; set; } = new ResourceDictionary();
+        public ResourceDictionary Resources { get; } = new ResourceDictionary();
 
         public Brush Background { get; set; }
 
@@ -186,7 +186,7 @@ namespace Windows.UI.Xaml.Controls
 
         public bool Focus(FocusState value)
         {
-            Focused = value == FocusState.Unfocused ? null : this;
+            Focused = this;
             return true;
         }
     }

@@ -175,10 +175,6 @@ namespace Windows.UI.Xaml
 
         public override void Post(SendOrPostCallback d, object state) => queue.Add(() => d(state));
 
-        public override void Send(SendOrPostCallback d, object state) => d(state);
-
-        public override SynchronizationContext CreateCopy() => this;
-
         public override void OperationStarted() => Interlocked.Increment(ref operations);
 
         public override void OperationCompleted()

@@ -230,7 +230,8 @@ namespace Windows.UI.Xaml.Markup
             foreach (string part in parts.Where(p => p.Length > 0))
             {
                 int equals = part.IndexOf('=');
-                if (equals < 0 || part.IndexOf('{') is int brace && brace >= 0 && brace < equals)
+                int brace = part.IndexOf('{');
+                if (equals < 0 || (brace >= 0 && brace < equals))
                 {
                     path = part;
                 }
