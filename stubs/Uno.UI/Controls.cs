@@ -263,7 +263,7 @@ namespace Windows.UI.Xaml.Controls
             current = (sourcePageType, parameter);
             page.Frame = this;
             Content = page;
-            page.NavigatedTo(new NavigationEventArgs(parameter, sourcePageType));
+            page.NavigatedTo(new NavigationEventArgs(parameter));
             return true;
         }
     }
@@ -505,15 +505,12 @@ namespace Windows.UI.Xaml.Navigation
 
     public class NavigationEventArgs : EventArgs
     {
-        internal NavigationEventArgs(object parameter, Type sourcePageType)
+        internal NavigationEventArgs(object parameter)
         {
             Parameter = parameter;
-            SourcePageType = sourcePageType;
         }
 
         public object Parameter { get; }
-
-        public Type SourcePageType { get; }
     }
 
     public class NavigationFailedEventArgs : EventArgs
