@@ -29,6 +29,7 @@ namespace ResRobot
         public List<string> stops { get; set; }
         public List<int> minutes { get; set; }
         public string first { get; set; }
+        public string sundayfirst { get; set; }
         public string last { get; set; }
         public int headway { get; set; }
     }
@@ -40,6 +41,7 @@ namespace ResRobot
         public List<Stop> Stops;
         public int[] Offsets;
         public TimeSpan First;
+        public TimeSpan SundayFirst;
         public TimeSpan Last;
         public int Headway;
 
@@ -124,6 +126,7 @@ namespace ResRobot
                 Stops = stops,
                 Offsets = offsets,
                 First = TimeSpan.Parse(line.first, CultureInfo.InvariantCulture),
+                SundayFirst = TimeSpan.Parse(line.sundayfirst, CultureInfo.InvariantCulture),
                 Last = TimeSpan.Parse(line.last, CultureInfo.InvariantCulture),
                 Headway = line.headway
             });
@@ -296,12 +299,12 @@ namespace ResRobot
             return best;
         }
 
-        // Första turen som går från hållplats index tidigast vid notBefore
+        // Första turen som går från hållplats index tidigast vid notBefore; på söndagar börjar trafiken senare
         private static DateTime? NextStart(Route route, int index, DateTime notBefore)
         {
             for (DateTime day = notBefore.Date.AddDays(-1); day <= notBefore.Date.AddDays(1); day = day.AddDays(1))
             {
-                for (DateTime start = day + route.First; start <= day + route.Last; start = start.AddMinutes(route.Headway))
+                for (DateTime start = day + (day.DayOfWeek == DayOfWeek.Sunday ? route.SundayFirst : route.First); start <= day + route.Last; start = start.AddMinutes(route.Headway))
                 {
                     if (start.AddMinutes(route.Offsets[index]) >= notBefore)
                     {

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using Xunit;
 using static Reseplaneraren.Tests.AppRun;
@@ -18,6 +19,17 @@ namespace Reseplaneraren.Tests
             var trips = Run.Items(run.Last);
             Assert.Equal(5, trips.Count);
             Assert.All(trips, trip => Assert.Matches("^\\d\\d:\\d\\d 59.3793, 13.5036 \\d\\d:\\d\\d Karlstad Stora torget Gå \\| ", trip));
+        }
+
+        [Fact]
+        public void ChosenDate_IsTheDaySearchedFromMyPosition()
+        {
+            string sunday = DateTime.Today.AddDays(7 - (int)DateTime.Today.DayOfWeek).ToString("yyyy-MM-dd");
+            Run run = Start(ToUniversitetetFromMyLocation + Script("click dateTimeButton", "set picker " + sunday + "T07:00", "click Klar"),
+                geoposition: "59.3793,13.5036");
+
+            // På söndagar går första bussen från Stora torget 09:13
+            Assert.StartsWith("09:11 59.3793, 13.5036", Run.Items(run.Last)[0]);
         }
 
         [Fact]

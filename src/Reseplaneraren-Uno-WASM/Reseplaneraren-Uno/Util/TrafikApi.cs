@@ -24,7 +24,7 @@ namespace Reseplaneraren_Uno.Util
             Uri requestUri;
             if (locationOn)
             {
-                requestUri = new Uri(BaseUrl + "trip?key=YOUR_RESROBOT_API_KEY&destId=" + destination + "&originCoordLat=" + lat + "&originCoordLong=" + lon + "&time=" + time + "&context=" + context + "&format=json");
+                requestUri = new Uri(BaseUrl + "trip?key=YOUR_RESROBOT_API_KEY&destId=" + destination + "&originCoordLat=" + lat + "&originCoordLong=" + lon + "&date=" + date + "&time=" + time + "&context=" + context + "&format=json");
             }
             else
             {
