@@ -36,10 +36,10 @@ namespace Reseplaneraren_Uno
             var script = "\r\n\r\n" +
                             "                            const LoadAsset = Module.mono_bind_static_method(\r\n" +
                             "                                \"[Reseplaneraren_Uno.Wasm.dll] Reseplaneraren_Uno.TestJS:LoadAsset\");\r\n" +
-                            "                            var trips = LoadAsset();\r\n" +
+                            "                            var stops = LoadAsset();\r\n" +
                             "                            \r\n" +
-                            "                            let tripsList = JSON.parse(trips);\r\n" +
-                            "                            tripsList = tripsList.map(trip => trip?.split(','));\r\n" +
+                            "                            let stopsList = JSON.parse(stops);\r\n" +
+                            "                            stopsList = stopsList.map(stop => stop?.split(','));\r\n" +
                             "\r\n" +
                             "                                var " + _mapObjectName + " = new google.maps.Map(element, {\r\n" +
                             "                                    center: {lat: 59.37807328604732, lng: 13.499236285565773},\r\n" +
@@ -51,9 +51,9 @@ namespace Reseplaneraren_Uno
                             "                                var marker, i;\r\n" +
                             "                                var markers = [];\r\n" +
                             "\r\n" +
-                            "                                for (i = 0; i < tripsList.length; i++) {\r\n" +
+                            "                                for (i = 0; i < stopsList.length; i++) {\r\n" +
                             "                                  marker = new google.maps.Marker({\r\n" +
-                            "                                    position: new google.maps.LatLng(tripsList[i][1], tripsList[i][2]),\r\n" +
+                            "                                    position: new google.maps.LatLng(stopsList[i][1], stopsList[i][2]),\r\n" +
                             "                                    map: " + _mapObjectName + "\r\n" +
                             "                                  });\r\n" +
                             "\r\n" +
@@ -62,9 +62,9 @@ namespace Reseplaneraren_Uno
                             "                                  google.maps.event.addListener(marker, 'click', (function(marker, i) {\r\n" +
                             "                                    return function() {\r\n" +
                             "                                      " + _mapObjectName + ".panTo(marker.getPosition());\r\n" +
-                            "                                      const payload = { name:tripsList[i][0], lat: tripsList[i][1], lon: tripsList[i][2] };\r\n" +
+                            "                                      const payload = { name:stopsList[i][0], lat: stopsList[i][1], lon: stopsList[i][2] };\r\n" +
                             "                                      element.dispatchEvent(new CustomEvent(\"markerPressed\", {detail: payload}));\r\n" +
-                            "                                      infowindow.setContent(tripsList[i][0]);\r\n" +
+                            "                                      infowindow.setContent(stopsList[i][0]);\r\n" +
                             "                                      infowindow.open(" + _mapObjectName + ", marker);\r\n" +
                             "                                    }\r\n" +
                             "                                  })(marker, i));\r\n" +

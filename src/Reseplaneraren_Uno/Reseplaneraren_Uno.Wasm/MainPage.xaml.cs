@@ -62,8 +62,7 @@ namespace Reseplaneraren_Uno
 
         private async void Från_Click(object sender, RoutedEventArgs e)
         {
-            var x = await ViewModel.FrånTillClick();
-            StopLocation stopLocation = x;
+            StopLocation stopLocation = await ViewModel.FrånTillClick();
             SearchPageParameters searchPageParameters = new SearchPageParameters
             {
                 upperLower = "upper",
@@ -77,8 +76,7 @@ namespace Reseplaneraren_Uno
 
         private async void Till_Click(object sender, RoutedEventArgs e)
         {
-            var x = await ViewModel.FrånTillClick();
-            StopLocation stopLocation = x;
+            StopLocation stopLocation = await ViewModel.FrånTillClick();
             SearchPageParameters searchPageParameters = new SearchPageParameters
             {
                 upperLower = "lower",

@@ -186,7 +186,7 @@ namespace Reseplaneraren_Uno.Pages
                     SearchPageParameters parameters = (SearchPageParameters)e.Parameter;
                     if (parameters != null)
                     {
-                        if (parameters.upperLower.ToString() == "upper")
+                        if (parameters.upperLower == "upper")
                         {
                             upper.Focus(FocusState.Programmatic);
                             LoadMarkerLoc(parameters.name, parameters.id, parameters.lat, parameters.lon, true);

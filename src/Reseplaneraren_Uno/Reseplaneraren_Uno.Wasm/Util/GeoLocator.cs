@@ -18,11 +18,7 @@ namespace Reseplaneraren_Uno.Util
                 case GeolocationAccessStatus.Allowed:
 
                     Geolocator geolocator = new Geolocator { DesiredAccuracy = PositionAccuracy.High };
-                    Geoposition geoposition = await geolocator.GetGeopositionAsync();
-
-                    float lat = (float)geoposition.Coordinate.Point.Position.Latitude;
-                    float lon = (float)geoposition.Coordinate.Point.Position.Longitude;
-                    return geoposition;
+                    return await geolocator.GetGeopositionAsync();
 
                 case GeolocationAccessStatus.Denied:
 

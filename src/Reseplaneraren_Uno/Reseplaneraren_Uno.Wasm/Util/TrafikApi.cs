@@ -39,12 +39,9 @@ namespace Reseplaneraren_Uno.Util
                 var response = await httpClient.GetAsync(requestUri);
                 response.EnsureSuccessStatusCode();
 
-                var responseString = await response.Content.ReadAsStringAsync();
-                ResponseText = responseString;
+                ResponseText = await response.Content.ReadAsStringAsync();
 
-                Root dint = JsonConvert.DeserializeObject<Root>(ResponseText);
-
-                root = dint;
+                root = JsonConvert.DeserializeObject<Root>(ResponseText);
 
 
             }
@@ -75,12 +72,9 @@ namespace Reseplaneraren_Uno.Util
                 var response = await httpClient.GetAsync(requestUri);
                 response.EnsureSuccessStatusCode();
 
-                var responseString = await response.Content.ReadAsStringAsync();
-                ResponseText = responseString;
+                ResponseText = await response.Content.ReadAsStringAsync();
 
-                Root2 dint = JsonConvert.DeserializeObject<Root2>(ResponseText);
-
-                suggestions = dint.StopLocation;
+                suggestions = JsonConvert.DeserializeObject<Root2>(ResponseText).StopLocation;
 
             }
             catch (Exception ex)
@@ -111,12 +105,9 @@ namespace Reseplaneraren_Uno.Util
                 var response = await httpClient.GetAsync(requestUri);
                 response.EnsureSuccessStatusCode();
 
-                var responseString = await response.Content.ReadAsStringAsync();
-                ResponseText = responseString;
+                ResponseText = await response.Content.ReadAsStringAsync();
 
-                Root2 dint = JsonConvert.DeserializeObject<Root2>(ResponseText);
-
-                suggestions = dint.StopLocation;
+                suggestions = JsonConvert.DeserializeObject<Root2>(ResponseText).StopLocation;
 
             }
             catch (Exception ex)
