@@ -154,13 +154,6 @@ namespace Windows.Foundation.Collections
     }
 }
 
-namespace Windows.UI.Popups
-{
-    public static class NamespaceAnchor
-    {
-    }
-}
-
 namespace System.Runtime.InteropServices.WindowsRuntime
 {
     public static class NamespaceAnchor

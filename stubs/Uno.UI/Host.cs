@@ -1,10 +1,12 @@
 // Stand-in för webbläsarfliken som kör appen: startar den genom Main, läser ett kommando per rad från
 // standard in, kör appens väntande arbete tills det är stilla, och skriver skärmen efter varje kommando.
+// Här finns också stand-in för Uno:s MessageDialog: rutans text visas på skärmen, och användaren stänger den direkt.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using Uno.UI.Runtime.WebAssembly;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Controls.Primitives;
@@ -13,6 +15,9 @@ namespace Windows.UI.Xaml
 {
     internal static class Host
     {
+        // Dialogrutor som visats sedan förra skärmen
+        internal static readonly List<string> Dialogs = new List<string>();
+
         internal static void Run(ApplicationInitializationCallback callback)
         {
             var dispatcher = new HostDispatcher();
@@ -112,6 +117,8 @@ namespace Windows.UI.Xaml
         {
             Page page = CurrentPage;
             Console.WriteLine("== " + page?.GetType().Name);
+            Dialogs.ForEach(text => Console.WriteLine("! " + text));
+            Dialogs.Clear();
             if (page != null)
             {
                 Print(page, 0);
@@ -216,6 +223,25 @@ namespace Windows.UI.Xaml
             {
                 Console.Error.WriteLine("Ohanterat undantag: " + ex);
             }
+        }
+    }
+}
+
+namespace Windows.UI.Popups
+{
+    public class MessageDialog
+    {
+        private readonly string content;
+
+        public MessageDialog(string content)
+        {
+            this.content = content;
+        }
+
+        public Task ShowAsync()
+        {
+            Windows.UI.Xaml.Host.Dialogs.Add(content);
+            return Task.CompletedTask;
         }
     }
 }

@@ -45,11 +45,14 @@ namespace Reseplaneraren.Tests
         public void FrånFromMap_OpensSearchWithNearestStopAsOrigin()
         {
             Run run = Start(Script("marker 6", "click Från"));
+            Run down = Start(Script("marker 6", "click Från"), resRobotUrl: ClosedPortUrl());
 
             Assert.StartsWith("SearchPage", run.Last);
             Assert.Contains("upper (Från):   [fokus]", run.Last);
             Assert.Contains("\n      Karlstad Sommarro", run.Last);
             Assert.Equal("", run.Errors);
+            Assert.StartsWith("MainPage", down.Last);
+            Assert.Contains("! Error: ", down.Last);
         }
 
         [Fact]

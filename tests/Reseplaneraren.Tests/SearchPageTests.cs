@@ -1,5 +1,8 @@
 using System;
 using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading.Tasks;
 using Xunit;
 using static Reseplaneraren.Tests.AppRun;
 
@@ -15,12 +18,14 @@ namespace Reseplaneraren.Tests
         [Fact]
         public void Suggestions_MoreThanTwoLettersGiveStopNames_FewerGiveIngaFörslag()
         {
-            Run run = Start(Script("click Från", "type upper tor", "type upper to"));
+            Run run = Start(Script("click Från", "type upper tor", "type upper to", "type upper Sommarro&Bergvik"));
 
             Assert.Contains("  - Karlstad Stora torget", run.Screens[2]);
             Assert.Contains("  - Karlstad Residenstorget", run.Screens[2]);
-            Assert.Contains("  - Inga förslag...", run.Last);
-            Assert.DoesNotContain("torget", run.Last);
+            Assert.Contains("  - Inga förslag...", run.Screens[3]);
+            Assert.DoesNotContain("torget", run.Screens[3]);
+            // Hela texten är sökordet, & med
+            Assert.DoesNotContain("  - ", run.Last);
         }
 
         [Fact]
@@ -57,14 +62,43 @@ namespace Reseplaneraren.Tests
         }
 
         [Fact]
-        public void ServiceDown_GivesEmptyListsAndNoError()
+        public void ApiError_IsShownNotTakenForNoMatchesOrNoTrips()
         {
-            Run run = Start(Script("click Från", "type upper Sommarro", "submit upper", "type lower Universitetet", "submit lower"),
+            Run down = Start(Script("click Från", "type upper Sommarro", "submit upper", "type lower Universitetet", "submit lower"),
                 resRobotUrl: ClosedPortUrl());
+            Run tripFails = Start(SommarroToUniversitetet, resRobotUrl: StopsButNoTripsUrl());
 
-            Assert.DoesNotContain("  - ", run.Screens[2]);
-            Assert.Empty(Run.Items(run.Last));
-            Assert.Equal("", run.Errors);
+            Assert.Contains("! Error: ", down.Screens[2]);
+            Assert.DoesNotContain("  - ", down.Screens[2]);
+            Assert.Contains("! Error: ", down.Screens[3]);
+            Assert.Empty(Run.Items(down.Last));
+            Assert.Equal("", down.Errors);
+            Assert.DoesNotContain("! Error: ", tripFails.Screens[4]);
+            Assert.Contains("! Error: ", tripFails.Last);
+            Assert.Contains("500", tripFails.Last);
+            Assert.Equal("", tripFails.Errors);
+        }
+
+        // En ResRobot som hittar hållplatser men svarar 500 på resesökningen
+        private static string StopsButNoTripsUrl()
+        {
+            string url = ClosedPortUrl();
+            var listener = new HttpListener();
+            listener.Prefixes.Add(url);
+            listener.Start();
+            Task.Run(async () =>
+            {
+                while (listener.IsListening)
+                {
+                    HttpListenerContext context = await listener.GetContextAsync();
+                    bool stops = context.Request.Url.AbsolutePath.EndsWith("location.name");
+                    byte[] body = Encoding.UTF8.GetBytes(stops ? "{\"StopLocation\":[{\"id\":\"740000001\",\"name\":\"Karlstad Centralstation\"}]}" : "{}");
+                    context.Response.StatusCode = stops ? 200 : 500;
+                    await context.Response.OutputStream.WriteAsync(body, 0, body.Length);
+                    context.Response.Close();
+                }
+            });
+            return url;
         }
 
         [Fact]

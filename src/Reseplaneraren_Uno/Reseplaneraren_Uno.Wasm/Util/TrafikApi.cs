@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Uno.UI.Wasm;
+using Windows.UI.Popups;
 
 namespace Reseplaneraren_Uno.Util
 {
@@ -16,7 +17,7 @@ namespace Reseplaneraren_Uno.Util
         public static async Task<Root> FetchTripsList(StopLocation dest, StopLocation orig = null, string date = "", string time = "", string lat = "", string lon = "", bool locationOn = false, string context="")
         {
             var httpHandler = new WasmHttpHandler();
-            HttpClient httpClient = new HttpClient(httpHandler);
+            using HttpClient httpClient = new HttpClient(httpHandler);
             string origin = "";
             if (orig != null) { origin = orig.id; };
             string destination = dest.id;
@@ -49,6 +50,7 @@ namespace Reseplaneraren_Uno.Util
             {
                 ResponseText = "Error: " + ex.HResult.ToString("X") +
                             " Message: " + ex.Message;
+                await new MessageDialog(ResponseText).ShowAsync();
             }
 
             return root;
@@ -60,9 +62,9 @@ namespace Reseplaneraren_Uno.Util
         {
             var httpHandler = new WasmHttpHandler();
 
-            HttpClient httpClient = new HttpClient(httpHandler);
+            using HttpClient httpClient = new HttpClient(httpHandler);
 
-            Uri requestUri = new Uri(BaseUrl + "location.name?key=YOUR_RESROBOT_API_KEY&input=" + pattern + "&format=json");
+            Uri requestUri = new Uri(BaseUrl + "location.name?key=YOUR_RESROBOT_API_KEY&input=" + Uri.EscapeDataString(pattern) + "&format=json");
 
 
             string ResponseText = "";
@@ -81,6 +83,7 @@ namespace Reseplaneraren_Uno.Util
             {
                 ResponseText = "Error: " + ex.HResult.ToString("X") +
                             " Message: " + ex.Message;
+                await new MessageDialog(ResponseText).ShowAsync();
             }
             return suggestions;
 
@@ -91,7 +94,7 @@ namespace Reseplaneraren_Uno.Util
         public static async Task<List<StopLocation>> FetchClosestToCoordinates(StopLocation mapSL)
         {
             var httpHandler = new WasmHttpHandler();
-            HttpClient httpClient = new HttpClient(httpHandler);
+            using HttpClient httpClient = new HttpClient(httpHandler);
 
             string latString = mapSL.lat.ToString().Replace(",", ".");
             string lonString = mapSL.lon.ToString().Replace(",", ".");
@@ -114,6 +117,7 @@ namespace Reseplaneraren_Uno.Util
             {
                 ResponseText = "Error: " + ex.HResult.ToString("X") +
                             " Message: " + ex.Message;
+                await new MessageDialog(ResponseText).ShowAsync();
             }
 
             return suggestions;
