@@ -64,8 +64,7 @@ namespace Reseplaneraren.Tests
         [Fact]
         public void ApiError_IsShownNotTakenForNoMatchesOrNoTrips()
         {
-            Run down = Start(Script("click Från", "type upper Sommarro", "submit upper", "type lower Universitetet", "submit lower"),
-                resRobotUrl: ClosedPortUrl());
+            Run down = Start(SommarroToUniversitetet, resRobotUrl: ClosedPortUrl());
             Run tripFails = Start(SommarroToUniversitetet, resRobotUrl: StopsButNoTripsUrl());
 
             Assert.Contains("! Error: ", down.Screens[2]);
